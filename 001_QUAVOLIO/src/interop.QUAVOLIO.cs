@@ -1,0 +1,182 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace QUAVOLIO
+{
+
+    /// <summary>
+    /// TypeLibType 16 marks a hidden dispatch source interface used only to wire up events.
+    /// </summary>
+    [ComImport, TypeLibType(16), Guid("5072ccd9-ab6e-4735-b030-9308bde754c7")]
+    public interface __gEcoApiApplicationC_Event
+    {
+    }
+    [ComImport, TypeLibType(4160), Guid("B794FE5C-A347-47FA-8223-95FBB8EBD348")]
+    public interface _gEcoApiApplicationC
+    {
+    }
+    [ComImport, Guid("DD295135-F91A-4E02-86B1-F7E307889876"), TypeLibType(4160)]
+    public interface gEcoApiApplicationC : _gEcoApiApplicationC
+    {
+    }
+    /// <summary>
+    /// The event source string is a double-null-terminated list of interface names; the trailing
+    /// "\0\0" ends the list and must stay.
+    /// </summary>
+    [ComImport, ComSourceInterfaces("QUAVOLIO.__gEcoApiApplicationC\0\0"), Guid("98BC36D5-D18B-4601-8E08-1664FD6F9C79"), TypeLibType(11), ClassInterface(ClassInterfaceType.None)]
+    public class gEcoApiApplicationCClass : _gEcoApiApplicationC, gEcoApiApplicationC, __gEcoApiApplicationC_Event
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000b)]
+        public virtual extern void OpenBuilding([In, MarshalAs(UnmanagedType.Interface)] gEcoApiBuildingC building);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000c)]
+        public virtual extern void OpenWindowDoor([In, MarshalAs(UnmanagedType.Interface)] gEcoAPIWindowDoorC windowDoor);
+        /// <summary>
+        /// The result is marshalled as a VARIANT, so the caller receives whatever type the
+        /// application places in it and must check before casting.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000e)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object GetObjectUidToShow();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000f)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern gEcoApiProjectC GetActiveProject();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030010)]
+        public virtual extern bool IsReadOnlyMode();
+        /// <summary>
+        /// Ends the application instance behind this object; other wrappers obtained from it should
+        /// not be used afterwards.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030012)]
+        public virtual extern void Terminate();
+    }
+    [ComImport, Guid("D70D940D-088F-41AE-A6A3-4BF3E5250912"), TypeLibType(4160)]
+    public interface _gEcoApiBuildingC
+    {
+    }
+    [ComImport, Guid("3AAA76FB-E85D-4E78-B821-DEA7BCB9728D"), TypeLibType(4160)]
+    public interface gEcoApiBuildingC : _gEcoApiBuildingC
+    {
+    }
+    [TypeLibType(11), ClassInterface(ClassInterfaceType.None), ComImport, Guid("431747EF-15B5-4360-857D-9F030FAEA52E")]
+    public class gEcoApiBuildingCClass : _gEcoApiBuildingC, gEcoApiBuildingC
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030012)]
+        public virtual extern void Init();
+        /// <summary>
+        /// The building number goes in and may come back changed, so callers should read pBkNr
+        /// after the call rather than reuse the value they passed.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030013)]
+        public virtual extern void dbLoad([In, Out] ref int pBkNr);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030014)]
+        public virtual extern void dbSave();
+    }
+    [Guid("016A3879-4166-4EE3-8E37-F8B15FD9AE06"), TypeLibType(4160)]
+    public interface _gEcoApiBuildingPartC
+    {
+    }
+    [TypeLibType(4160), Guid("8BB8AA29-8F42-4323-B291-40A09C1F5E61")]
+    public interface gEcoApiBuildingPartC : _gEcoApiBuildingPartC
+    {
+    }
+    /// <summary>
+    /// The class GUID matches the gEcoApiBuildingPartC interface GUID, so COM activation and a
+    /// QueryInterface for that interface use the same identifier; keep both in step if either
+    /// changes.
+    /// </summary>
+    [ComImport, TypeLibType(11), Guid("8BB8AA29-8F42-4323-B291-40A09C1F5E61"), ClassInterface(ClassInterfaceType.None)]
+    public class gEcoApiBuildingPartCClass : _gEcoApiBuildingPartC, gEcoApiBuildingPartC
+    {
+        /// <summary>
+        /// Getter and setter share one DispId because they are the two halves of a single COM
+        /// property; the setter takes the value by reference as the type library declares it.
+        /// </summary>
+        [SpecialName, DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern gEcoApiThermicalBuildingPartUsage get_ThermicalUsage();
+        [SpecialName, DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_ThermicalUsage([In, Out] ref gEcoApiThermicalBuildingPartUsage p0);
+        /// <summary>
+        /// Only BMP is defined for the format, so 1 is the sole value the enum names; width and
+        /// height are floats and are passed through unconverted.
+        /// </summary>
+        [DispId(0x6003000e), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SavePictToFile([In, MarshalAs(UnmanagedType.BStr)] string pFileName, [In] float pWidth, [In] float pHeight, [In] gEcoApiPictFileFormatEnum pFileFormat);
+        /// <summary>
+        /// Unlike the building load, the part number is passed by value and is not written back.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000f)]
+        public virtual extern void dbLoad([In] int pbtnr);
+        [DispId(0x60030010), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void dbSave();
+    }
+    [TypeLibType(4160), Guid("7BC59B32-78D3-4063-B0F6-79502C978DD6")]
+    public interface _gEcoApiBuildingPartsC
+    {
+    }
+    [Guid("EBA22D65-6A51-48F5-9351-41B7B03AE244"), TypeLibType(4160)]
+    public interface gEcoApiBuildingPartsC : _gEcoApiBuildingPartsC
+    {
+    }
+    [TypeLibType(11), Guid("22A095CD-A39D-41FE-89A1-1F9DBE356835"), ClassInterface(ClassInterfaceType.None), ComImport]
+    public class gEcoApiBuildingPartsCClass : _gEcoApiBuildingPartsC, gEcoApiBuildingPartsC
+    {
+        /// <summary>
+        /// Returns the new part as a COM interface; it still needs dbSave to persist.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern gEcoApiBuildingPartC Add();
+    }
+    [TypeLibType(4160), Guid("89FEDB5B-8E9C-4A3F-A962-BDF4D646BC1B")]
+    public interface _gEcoApiBuildingsC
+    {
+    }
+    [TypeLibType(4160), Guid("FC6B41AC-7DC2-4E7E-8821-13D235C74812")]
+    public interface gEcoApiBuildingsC : _gEcoApiBuildingsC
+    {
+    }
+    [Guid("B38607F5-2408-4DBA-B22E-1F4C368966D1"), TypeLibType(11), ClassInterface(ClassInterfaceType.None), ComImport]
+    public class gEcoApiBuildingsCClass : _gEcoApiBuildingsC, gEcoApiBuildingsC
+    {
+        /// <summary>
+        /// Returns the new building as a COM interface; call dbSave to persist it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030003)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern gEcoApiBuildingC Add();
+    }
+    [Guid("15A93942-FB48-459E-B993-251B4479C651"), TypeLibType(4160)]
+    public interface _gEcoAPIWindowDoorC
+    {
+    }
+    [Guid("128ED968-8BFA-4046-AD25-7C1C4AE45B97"), TypeLibType(4160)]
+    public interface gEcoAPIWindowDoorC : _gEcoAPIWindowDoorC
+    {
+    }
+    [TypeLibType(4160), Guid("DA05595D-CA15-4EF2-A3FF-E8DFEB25E7BC")]
+    public interface _gEcoApiProjectC
+    {
+    }
+    [Guid("CD06E435-2CFA-43B8-8C69-63860FEA261B"), TypeLibType(4160)]
+    public interface gEcoApiProjectC : _gEcoApiProjectC
+    {
+    }
+    /// <summary>
+    /// Same GUID as _gEcoApiBuildingPartC, so the runtime treats both as one COM interface
+    /// identity; casting between them succeeds or fails together.
+    /// </summary>
+    [ComImport, Guid("016A3879-4166-4EE3-8E37-F8B15FD9AE06"), TypeLibType(4160)]
+    public interface _gEcoApiThermicalBuildingPartUsage
+    {
+    }
+    [Guid("6C972437-11CF-4097-AE0A-39684176CF98"), TypeLibType(4160)]
+    public interface gEcoApiThermicalBuildingPartUsage : _gEcoApiThermicalBuildingPartUsage
+    {
+    }
+    [Guid("8FB54BED-007E-4934-A228-9E311E8283C9")]
+    public enum gEcoApiPictFileFormatEnum
+    {
+        gEcoApiPictFileFormatBMP = 1
+    }
+}

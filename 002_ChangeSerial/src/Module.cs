@@ -1,0 +1,23 @@
+using System;
+using System.Windows.Forms;
+
+namespace ChangeSerial
+{
+    internal class Module
+    {
+        /// <summary>
+        /// Windows Forms and the file dialog need a single-threaded apartment, so this attribute
+        /// must stay on the entry point.
+        /// </summary>
+        [STAThread]
+        internal static int main(string[] args)
+        {
+            int num;
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Form1());
+            num = 0;
+            return num;
+        }
+    }
+}
