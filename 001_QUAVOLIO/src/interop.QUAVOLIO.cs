@@ -8,13 +8,13 @@ namespace QUAVOLIO
     /// <summary>
     /// TypeLibType 16 marks a hidden dispatch source interface used only to wire up events.
     /// </summary>
-    [ComImport, TypeLibType(16), Guid("5072ccd9-ab6e-4735-b030-9308bde754c7")]
+    [ComImport, TypeLibType(16), Guid("5072ccd9-ab6e-4735-b030-9308bde754c7"), ComEventInterface(typeof(__gEcoApiApplicationC), typeof(__gEcoApiApplicationC_EventProvider))]
     public interface __gEcoApiApplicationC_Event
     {
-    }
-    [ComImport, TypeLibType(4160), Guid("B794FE5C-A347-47FA-8223-95FBB8EBD348")]
-    public interface _gEcoApiApplicationC
-    {
+        event __gEcoApiApplicationC_SelectAreaEventHandler SelectArea;
+        event __gEcoApiApplicationC_SelectCorrectionAreaEventHandler SelectCorrectionArea;
+        event __gEcoApiApplicationC_SelectItemEventHandler SelectItem;
+        event __gEcoApiApplicationC_QUAVOLIOTerminatedEventHandler QUAVOLIOTerminated;
     }
     [ComImport, Guid("DD295135-F91A-4E02-86B1-F7E307889876"), TypeLibType(4160)]
     public interface gEcoApiApplicationC : _gEcoApiApplicationC
@@ -49,10 +49,10 @@ namespace QUAVOLIO
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030012)]
         public virtual extern void Terminate();
-    }
-    [ComImport, Guid("D70D940D-088F-41AE-A6A3-4BF3E5250912"), TypeLibType(4160)]
-    public interface _gEcoApiBuildingC
-    {
+        public virtual extern event __gEcoApiApplicationC_SelectAreaEventHandler SelectArea;
+        public virtual extern event __gEcoApiApplicationC_SelectCorrectionAreaEventHandler SelectCorrectionArea;
+        public virtual extern event __gEcoApiApplicationC_SelectItemEventHandler SelectItem;
+        public virtual extern event __gEcoApiApplicationC_QUAVOLIOTerminatedEventHandler QUAVOLIOTerminated;
     }
     [ComImport, Guid("3AAA76FB-E85D-4E78-B821-DEA7BCB9728D"), TypeLibType(4160)]
     public interface gEcoApiBuildingC : _gEcoApiBuildingC
@@ -71,10 +71,6 @@ namespace QUAVOLIO
         public virtual extern void dbLoad([In, Out] ref int pBkNr);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030014)]
         public virtual extern void dbSave();
-    }
-    [Guid("016A3879-4166-4EE3-8E37-F8B15FD9AE06"), TypeLibType(4160)]
-    public interface _gEcoApiBuildingPartC
-    {
     }
     [TypeLibType(4160), Guid("8BB8AA29-8F42-4323-B291-40A09C1F5E61")]
     public interface gEcoApiBuildingPartC : _gEcoApiBuildingPartC
@@ -110,10 +106,6 @@ namespace QUAVOLIO
         [DispId(0x60030010), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void dbSave();
     }
-    [TypeLibType(4160), Guid("7BC59B32-78D3-4063-B0F6-79502C978DD6")]
-    public interface _gEcoApiBuildingPartsC
-    {
-    }
     [Guid("EBA22D65-6A51-48F5-9351-41B7B03AE244"), TypeLibType(4160)]
     public interface gEcoApiBuildingPartsC : _gEcoApiBuildingPartsC
     {
@@ -127,10 +119,6 @@ namespace QUAVOLIO
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern gEcoApiBuildingPartC Add();
-    }
-    [TypeLibType(4160), Guid("89FEDB5B-8E9C-4A3F-A962-BDF4D646BC1B")]
-    public interface _gEcoApiBuildingsC
-    {
     }
     [TypeLibType(4160), Guid("FC6B41AC-7DC2-4E7E-8821-13D235C74812")]
     public interface gEcoApiBuildingsC : _gEcoApiBuildingsC
@@ -146,16 +134,8 @@ namespace QUAVOLIO
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern gEcoApiBuildingC Add();
     }
-    [Guid("15A93942-FB48-459E-B993-251B4479C651"), TypeLibType(4160)]
-    public interface _gEcoAPIWindowDoorC
-    {
-    }
     [Guid("128ED968-8BFA-4046-AD25-7C1C4AE45B97"), TypeLibType(4160)]
     public interface gEcoAPIWindowDoorC : _gEcoAPIWindowDoorC
-    {
-    }
-    [TypeLibType(4160), Guid("DA05595D-CA15-4EF2-A3FF-E8DFEB25E7BC")]
-    public interface _gEcoApiProjectC
     {
     }
     [Guid("CD06E435-2CFA-43B8-8C69-63860FEA261B"), TypeLibType(4160)]
@@ -170,8 +150,51 @@ namespace QUAVOLIO
     public interface _gEcoApiThermicalBuildingPartUsage
     {
     }
-    [Guid("6C972437-11CF-4097-AE0A-39684176CF98"), TypeLibType(4160)]
-    public interface gEcoApiThermicalBuildingPartUsage : _gEcoApiThermicalBuildingPartUsage
+    [ComImport, Guid("44B7FC5E-81B2-416A-AB7E-CF5DD283490C"), TypeLibType(4160)]
+    public interface gEcoApiProjectsC : _gEcoApiProjectsC
+    {
+    }
+    [ComImport, Guid("10733722-9FEC-431F-94C4-02738BA7FA96"), TypeLibType(4160)]
+    public interface gEcoApiVolumesC : _gEcoApiVolumesC
+    {
+    }
+    [ComImport, Guid("F7A2E50F-B8AF-4F6C-BB23-A6E55A48E328"), TypeLibType(4160)]
+    public interface gGlobalAddonManagementC : _gGlobalAddonManagementC
+    {
+    }
+    [ComImport, Guid("423F3CC2-7D6E-4BDC-B3B8-7F6FEEDAEEA1"), TypeLibType(4160)]
+    public interface gGlobalKeyCodeManagementC : _gGlobalKeyCodeManagementC
+    {
+    }
+    [ComImport, Guid("BA6C3CEA-C1F4-4010-ABED-5E4C3FCF9315"), TypeLibType(4160)]
+    public interface aEPBD2006WGWaermebedarfC : _aEPBD2006WGWaermebedarfC
+    {
+    }
+    [ComImport, Guid("8E11F7A0-68E0-492C-ACD5-1708B0D4DE7D"), TypeLibType(4160)]
+    public interface bEPBDGlobalStrahlungC : _bEPBDGlobalStrahlungC
+    {
+    }
+    [ComImport, Guid("EBA8C443-26D1-414A-9DD4-E538A635F6D6"), TypeLibType(4160)]
+    public interface gEcoAPIAreaC : _gEcoAPIAreaC
+    {
+    }
+    [ComImport, Guid("A972E51D-3E3E-4446-93C8-8699A69AFE9F"), TypeLibType(4160)]
+    public interface gEcoAPIAreasC : _gEcoAPIAreasC
+    {
+    }
+    [ComImport, Guid("E02D6CE4-8686-4D6E-8E71-44273276F811"), TypeLibType(4160)]
+    public interface gEcoAPICorrectionAreaC : _gEcoAPICorrectionAreaC
+    {
+    }
+    [ComImport, Guid("1AC1BF98-C2DD-478B-BEA9-E7CAE0400D05"), TypeLibType(4160)]
+    public interface gEcoAPICorrectionAreasC : _gEcoAPICorrectionAreasC
+    {
+    }
+    [ComImport, Guid("18A25B10-11A6-4F64-912F-848E0A178A2A"), TypeLibType(4160)]
+    public interface gEcoAPIWindowDoorsC : _gEcoAPIWindowDoorsC
+    {
+    }
+    public interface gEcoApiVolumeC
     {
     }
     [Guid("8FB54BED-007E-4934-A228-9E311E8283C9")]

@@ -286,19 +286,19 @@ namespace ChangeSerial
                     // On a failed write, the serial history and user details are not saved.
                     return;
                 }
+                // Saved before the question: Application.Exit below closes the form, and a closed
+                // combo box no longer holds the typed serial.
+                SaveSerials();
+                SaveUserData();
+                FillSerials();
                 if (MessageBox.Show(QuestionStartARCHline.Text, CaptionFinished.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                 {
                     startInfo = new ProcessStartInfo();
                     startInfo.FileName = tbPath.Text;
                     startInfo.UseShellExecute = false;
                     Process.Start(startInfo);
-                    // Exit only posts the quit request, so the save calls below still run before
-                    // the application closes.
                     Application.Exit();
                 }
-                SaveSerials();
-                SaveUserData();
-                FillSerials();
             }
         }
 

@@ -10,7 +10,7 @@ namespace ChangeSerial
         /// must stay on the entry point.
         /// </summary>
         [STAThread]
-        internal static int main(string[] args)
+        internal static int Main(string[] args)
         {
             int num;
             Application.EnableVisualStyles();
