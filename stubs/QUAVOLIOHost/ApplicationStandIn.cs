@@ -63,33 +63,32 @@ namespace QUAVOLIOHostStandIn
 
         public void RaiseSelectArea(int addonId, object id)
         {
-            foreach (__gEcoApiApplicationC sink in sinks.Values.ToList())
-            {
-                sink.SelectArea(addonId, id);
-            }
+            Raise(sink => sink.SelectArea(addonId, id));
         }
 
         public void RaiseSelectCorrectionArea(int addonId, object id)
         {
-            foreach (__gEcoApiApplicationC sink in sinks.Values.ToList())
-            {
-                sink.SelectCorrectionArea(addonId, id);
-            }
+            Raise(sink => sink.SelectCorrectionArea(addonId, id));
         }
 
         public void RaiseSelectItem(int addonId, object id)
         {
-            foreach (__gEcoApiApplicationC sink in sinks.Values.ToList())
-            {
-                sink.SelectItem(addonId, id);
-            }
+            Raise(sink => sink.SelectItem(addonId, id));
         }
 
         public void RaiseQUAVOLIOTerminated()
         {
+            Raise(sink => sink.QUAVOLIOTerminated());
+        }
+
+        /// <summary>
+        /// Calls every advised sink; the list is copied first, so a handler may unadvise.
+        /// </summary>
+        private void Raise(Action<__gEcoApiApplicationC> call)
+        {
             foreach (__gEcoApiApplicationC sink in sinks.Values.ToList())
             {
-                sink.QUAVOLIOTerminated();
+                call(sink);
             }
         }
     }
