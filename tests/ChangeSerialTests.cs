@@ -227,6 +227,19 @@ namespace Tests
         }
 
         [Fact]
+        public void OKBefore2009WithoutAPathReportsTheErrorAndWritesNothing()
+        {
+            Registry.LocalMachine.CreateSubKey("Software\\GalvaRix\\ARCHline.XP2006");
+            form = new Form1();
+            Run(() => ClickOK("Ann", "Acme", Serial));
+
+            Assert.Single(messages);
+            Assert.StartsWith(Field<Label>("CaptionError").Text + ": ", messages[0]);
+            Assert.Null(StoredSerial("2006"));
+            Assert.Null(UserKey());
+        }
+
+        [Fact]
         public void OKWritesTheSerialUnderWow6432NodeWhereItExists()
         {
             ServedProgramStandIn.Program.Install(folder, "2010");
@@ -307,6 +320,25 @@ namespace Tests
             Assert.True(File.Exists(started));
             Assert.Equal(Serial, StoredSerial("2010"));
             Assert.Equal(Serial, UserKey().GetValue("Serials2010"));
+        }
+
+        [Fact]
+        public void AnsweringYesWithoutAPathReportsTheErrorAndStaysOpen()
+        {
+            ServedProgramStandIn.Program.Install(folder, "2010");
+            form = new Form1();
+            Field<ComboBox>("cbVersion").SelectedItem = "2010";
+
+            bool exited = Run(() =>
+            {
+                Field<TextBox>("tbPath").Text = "";
+                ClickOK("Ann", "Acme", Serial);
+            }, DialogResult.Yes);
+
+            Assert.False(exited);
+            Assert.Equal(2, messages.Count);
+            Assert.StartsWith(Field<Label>("CaptionError").Text + ": ", messages[1]);
+            Assert.Equal(Serial, StoredSerial("2010"));
         }
 
         [Fact]

@@ -243,27 +243,37 @@ namespace ChangeSerial
                 // below 2009 also need the bundled installer run first.
                 if (Convert.ToInt32(version) < 2009)
                 {
-                    string str = tbPath.Text;
-                    string directoryName = Path.GetDirectoryName(str);
-                    str = Path.GetFileName(str);
-                    // GetTempFileName creates an empty file and returns its name; ".exe" is
-                    // appended so the copy can be started as a program. That empty file is not
-                    // removed here.
-                    string str2 = string.Concat(Path.GetTempFileName(), ".exe");
-                    // setup8.dat is taken from the folder of the selected executable. File.Copy
-                    // throws if it is missing, and the exception is not caught in this handler.
-                    File.Copy(string.Concat(directoryName, "\\setup8.dat"), str2);
-                    startInfo = new ProcessStartInfo();
-                    startInfo.FileName = str2;
-                    startInfo.WorkingDirectory = directoryName;
-                    // Name, company and serial are passed unquoted, so a value that contains
-                    // spaces is split into several arguments.
-                    startInfo.Arguments = string.Concat(new string[] { "#$file ", str, " #$company ", tbCompany.Text, " #$user ", tbName.Text, " #$password ", tbSerial.Text });
-                    startInfo.UseShellExecute = false;
-                    // Waits for the installer to finish so the temporary copy can be deleted and
-                    // the registry step comes after it.
-                    Process.Start(startInfo).WaitForExit();
-                    File.Delete(str2);
+                    try
+                    {
+                        string str = tbPath.Text;
+                        string directoryName = Path.GetDirectoryName(str);
+                        str = Path.GetFileName(str);
+                        // GetTempFileName creates an empty file and returns its name; ".exe" is
+                        // appended so the copy can be started as a program. Both are deleted below.
+                        string str3 = Path.GetTempFileName();
+                        string str2 = string.Concat(str3, ".exe");
+                        // setup8.dat is taken from the folder of the selected executable. An empty
+                        // path or a missing setup8.dat throws, and the catch below reports it.
+                        File.Copy(string.Concat(directoryName, "\\setup8.dat"), str2);
+                        startInfo = new ProcessStartInfo();
+                        startInfo.FileName = str2;
+                        startInfo.WorkingDirectory = directoryName;
+                        // Name, company and serial are passed unquoted, so a value that contains
+                        // spaces is split into several arguments.
+                        startInfo.Arguments = string.Concat(new string[] { "#$file ", str, " #$company ", tbCompany.Text, " #$user ", tbName.Text, " #$password ", tbSerial.Text });
+                        startInfo.UseShellExecute = false;
+                        // Waits for the installer to finish so the temporary copy can be deleted and
+                        // the registry step comes after it.
+                        Process.Start(startInfo).WaitForExit();
+                        File.Delete(str2);
+                        File.Delete(str3);
+                    }
+                    catch (Exception exception2)
+                    {
+                        MessageBox.Show(exception2.Message, CaptionError.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        // Without the installer step, the serial is not written.
+                        return;
+                    }
                 }
                 try
                 {
@@ -296,8 +306,16 @@ namespace ChangeSerial
                     startInfo = new ProcessStartInfo();
                     startInfo.FileName = tbPath.Text;
                     startInfo.UseShellExecute = false;
-                    Process.Start(startInfo);
-                    Application.Exit();
+                    try
+                    {
+                        Process.Start(startInfo);
+                        Application.Exit();
+                    }
+                    catch (Exception exception3)
+                    {
+                        // An empty or wrong path keeps the form open to correct it.
+                        MessageBox.Show(exception3.Message, CaptionError.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    }
                 }
             }
         }
