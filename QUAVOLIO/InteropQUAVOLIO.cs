@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using QUAVOLIO;
-
 
 namespace QUAVOLIO
 {
@@ -11,7 +9,7 @@ namespace QUAVOLIO
 	/// DispIds stay correct.
 	/// </summary>
 	[ComImport]
-	[TypeLibType((short)0x10D0)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("F4ABEE60-38EC-4BC1-A09B-0D7D05FA83F6")]
 	public interface _gEcoApiProjectC
 	{
@@ -368,7 +366,7 @@ namespace QUAVOLIO
 	/// </summary>
 	[ComImport]
 	[Guid("44B7FC5E-81B2-416A-AB7E-CF5DD283490C")]
-	[TypeLibType((short)0x10D0)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface _gEcoApiProjectsC
 	{
 		/// <summary>
@@ -389,7 +387,7 @@ namespace QUAVOLIO
 	/// The volume collection exposes creation and deletion only.
 	/// </summary>
 	[ComImport]
-	[TypeLibType((short)0x10D0)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("10733722-9FEC-431F-94C4-02738BA7FA96")]
 	public interface _gEcoApiVolumesC
 	{
@@ -416,7 +414,7 @@ namespace QUAVOLIO
 	/// </summary>
 	[ComImport]
 	[Guid("F7A2E50F-B8AF-4F6C-BB23-A6E55A48E328")]
-	[TypeLibType((short)0x10D0)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface _gGlobalAddonManagementC
 	{
 		[DispId(1610809344)]
@@ -457,7 +455,7 @@ namespace QUAVOLIO
 	/// The key-code check and re-entry are exposed through this interface alone.
 	/// </summary>
 	[ComImport]
-	[TypeLibType((short)0x10D0)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("423F3CC2-7D6E-4BDC-B3B8-7F6FEEDAEEA1")]
 	public interface _gGlobalKeyCodeManagementC
 	{

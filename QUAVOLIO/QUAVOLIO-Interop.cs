@@ -91,25 +91,7 @@ namespace QUAVOLIO
         private void Init()
         {
             IConnectionPoint ppCP = null;
-            Guid riid = new Guid(new byte[16]
-            {
-                59,
-                254,
-                20,
-                181,
-                55,
-                224,
-                125,
-                68,
-                137,
-                44,
-                68,
-                224,
-                176,
-                178,
-                239,
-                240
-            });
+            Guid riid = typeof(__gEcoApiApplicationC).GUID;
             // If the container does not support this IID, FindConnectionPoint fails and the
             // exception leaves the add method. The finally block still releases the lock.
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
@@ -132,14 +114,14 @@ namespace QUAVOLIO
                 {
                     Init();
                 }
-                __gEcoApiApplicationC_SinkHelper __gEcoApiApplicationC_SinkHelper = new __gEcoApiApplicationC_SinkHelper();
+                __gEcoApiApplicationC_SinkHelper sinkHelper = new __gEcoApiApplicationC_SinkHelper();
                 // Advise runs before the handler is stored. A notification that arrives in between
                 // reaches a helper whose delegate is still null, and the null check in the helper
                 // drops it.
-                m_ConnectionPoint.Advise(__gEcoApiApplicationC_SinkHelper, out var pdwCookie);
-                __gEcoApiApplicationC_SinkHelper.m_dwCookie = pdwCookie;
-                __gEcoApiApplicationC_SinkHelper.m_SelectAreaDelegate = handler;
-                m_aEventSinkHelpers.Add(__gEcoApiApplicationC_SinkHelper);
+                m_ConnectionPoint.Advise(sinkHelper, out var pdwCookie);
+                sinkHelper.m_dwCookie = pdwCookie;
+                sinkHelper.m_SelectAreaDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -205,11 +187,11 @@ namespace QUAVOLIO
                 {
                     Init();
                 }
-                __gEcoApiApplicationC_SinkHelper __gEcoApiApplicationC_SinkHelper = new __gEcoApiApplicationC_SinkHelper();
-                m_ConnectionPoint.Advise(__gEcoApiApplicationC_SinkHelper, out var pdwCookie);
-                __gEcoApiApplicationC_SinkHelper.m_dwCookie = pdwCookie;
-                __gEcoApiApplicationC_SinkHelper.m_SelectCorrectionAreaDelegate = handler;
-                m_aEventSinkHelpers.Add(__gEcoApiApplicationC_SinkHelper);
+                __gEcoApiApplicationC_SinkHelper sinkHelper = new __gEcoApiApplicationC_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out var pdwCookie);
+                sinkHelper.m_dwCookie = pdwCookie;
+                sinkHelper.m_SelectCorrectionAreaDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -264,11 +246,11 @@ namespace QUAVOLIO
                 {
                     Init();
                 }
-                __gEcoApiApplicationC_SinkHelper __gEcoApiApplicationC_SinkHelper = new __gEcoApiApplicationC_SinkHelper();
-                m_ConnectionPoint.Advise(__gEcoApiApplicationC_SinkHelper, out var pdwCookie);
-                __gEcoApiApplicationC_SinkHelper.m_dwCookie = pdwCookie;
-                __gEcoApiApplicationC_SinkHelper.m_SelectItemDelegate = handler;
-                m_aEventSinkHelpers.Add(__gEcoApiApplicationC_SinkHelper);
+                __gEcoApiApplicationC_SinkHelper sinkHelper = new __gEcoApiApplicationC_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out var pdwCookie);
+                sinkHelper.m_dwCookie = pdwCookie;
+                sinkHelper.m_SelectItemDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -323,11 +305,11 @@ namespace QUAVOLIO
                 {
                     Init();
                 }
-                __gEcoApiApplicationC_SinkHelper __gEcoApiApplicationC_SinkHelper = new __gEcoApiApplicationC_SinkHelper();
-                m_ConnectionPoint.Advise(__gEcoApiApplicationC_SinkHelper, out var pdwCookie);
-                __gEcoApiApplicationC_SinkHelper.m_dwCookie = pdwCookie;
-                __gEcoApiApplicationC_SinkHelper.m_QUAVOLIOTerminatedDelegate = handler;
-                m_aEventSinkHelpers.Add(__gEcoApiApplicationC_SinkHelper);
+                __gEcoApiApplicationC_SinkHelper sinkHelper = new __gEcoApiApplicationC_SinkHelper();
+                m_ConnectionPoint.Advise(sinkHelper, out var pdwCookie);
+                sinkHelper.m_dwCookie = pdwCookie;
+                sinkHelper.m_QUAVOLIOTerminatedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {

@@ -4,7 +4,7 @@ namespace QUAVOLIO
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("BD988700-B97F-44D1-BD40-8EC64A4D028A")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("BD988700-B97F-44D1-BD40-8EC64A4D028A")]
     public class aEPBD2006WGWaermebedarfCClass : _aEPBD2006WGWaermebedarfC, aEPBD2006WGWaermebedarfC
     {
         /// <summary>

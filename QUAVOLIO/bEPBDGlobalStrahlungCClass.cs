@@ -4,7 +4,7 @@ namespace QUAVOLIO
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface((short) 0), Guid("B767E1F7-79A0-48C5-A196-C34B9AD36EB3"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("B767E1F7-79A0-48C5-A196-C34B9AD36EB3"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class bEPBDGlobalStrahlungCClass : _bEPBDGlobalStrahlungC, bEPBDGlobalStrahlungC
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60010000)]

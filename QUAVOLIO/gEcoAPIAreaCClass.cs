@@ -4,7 +4,7 @@ namespace QUAVOLIO
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 11), Guid("3EE863B7-ABB0-4EB5-9EAC-00BB6D492747")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), Guid("3EE863B7-ABB0-4EB5-9EAC-00BB6D492747")]
     public class gEcoAPIAreaCClass : _gEcoAPIAreaC, gEcoAPIAreaC
     {
         /// <summary>

@@ -4,7 +4,7 @@ namespace QUAVOLIO
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface((short) 0), Guid("A079CA71-DD80-4D72-84C3-7E42D15621EE"), TypeLibType((short) 11)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("A079CA71-DD80-4D72-84C3-7E42D15621EE"), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
     public class gEcoAPIAreasCClass : _gEcoAPIAreasC, gEcoAPIAreasC
     {
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -4,7 +4,7 @@ namespace QUAVOLIO
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface((short) 0), Guid("C76D0B29-2EF2-4CE8-8EB1-4819A6264A6E"), TypeLibType((short) 11)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("C76D0B29-2EF2-4CE8-8EB1-4819A6264A6E"), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
     public class gEcoAPICorrectionAreaCClass : _gEcoAPICorrectionAreaC, gEcoAPICorrectionAreaC
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60010008)]

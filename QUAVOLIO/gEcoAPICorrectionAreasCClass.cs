@@ -4,7 +4,7 @@ namespace QUAVOLIO
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 11), Guid("097370B1-104F-4E21-AE55-DC265AF88CBB")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), Guid("097370B1-104F-4E21-AE55-DC265AF88CBB")]
     public class gEcoAPICorrectionAreasCClass : _gEcoAPICorrectionAreasC, gEcoAPICorrectionAreasC
     {
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -4,7 +4,7 @@ namespace QUAVOLIO
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, ClassInterface((short) 0), Guid("F8A99658-A229-4BDF-BDFB-6F6F3FE185BB"), TypeLibType((short) 11)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("F8A99658-A229-4BDF-BDFB-6F6F3FE185BB"), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
     public class gEcoAPIWindowDoorCClass : _gEcoAPIWindowDoorC, gEcoAPIWindowDoorC
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60010022)]

@@ -4,7 +4,7 @@ namespace QUAVOLIO
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("508DECE6-34D1-43E9-B4FE-C6F681DC7BA9"), ClassInterface((short) 0), TypeLibType((short) 11)]
+    [ComImport, Guid("508DECE6-34D1-43E9-B4FE-C6F681DC7BA9"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
     public class gEcoAPIWindowDoorsCClass : _gEcoAPIWindowDoorsC, gEcoAPIWindowDoorsC
     {
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -6,9 +6,9 @@ namespace QUAVOLIO
 {
 
     /// <summary>
-    /// TypeLibType 16 marks a hidden dispatch source interface used only to wire up events.
+    /// FHidden marks a dispatch source interface used only to wire up events.
     /// </summary>
-    [ComImport, TypeLibType(16), Guid("5072ccd9-ab6e-4735-b030-9308bde754c7"), ComEventInterface(typeof(__gEcoApiApplicationC), typeof(__gEcoApiApplicationC_EventProvider))]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("5072ccd9-ab6e-4735-b030-9308bde754c7"), ComEventInterface(typeof(__gEcoApiApplicationC), typeof(__gEcoApiApplicationC_EventProvider))]
     public interface __gEcoApiApplicationC_Event
     {
         event __gEcoApiApplicationC_SelectAreaEventHandler SelectArea;
@@ -16,7 +16,7 @@ namespace QUAVOLIO
         event __gEcoApiApplicationC_SelectItemEventHandler SelectItem;
         event __gEcoApiApplicationC_QUAVOLIOTerminatedEventHandler QUAVOLIOTerminated;
     }
-    [ComImport, Guid("DD295135-F91A-4E02-86B1-F7E307889876"), TypeLibType(4160)]
+    [ComImport, Guid("DD295135-F91A-4E02-86B1-F7E307889876"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface gEcoApiApplicationC : _gEcoApiApplicationC
     {
     }
@@ -24,7 +24,7 @@ namespace QUAVOLIO
     /// The event source string is a double-null-terminated list of interface names; the trailing
     /// "\0\0" ends the list and must stay.
     /// </summary>
-    [ComImport, ComSourceInterfaces("QUAVOLIO.__gEcoApiApplicationC\0\0"), Guid("98BC36D5-D18B-4601-8E08-1664FD6F9C79"), TypeLibType(11), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, ComSourceInterfaces("QUAVOLIO.__gEcoApiApplicationC\0\0"), Guid("98BC36D5-D18B-4601-8E08-1664FD6F9C79"), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), ClassInterface(ClassInterfaceType.None)]
     public class gEcoApiApplicationCClass : _gEcoApiApplicationC, gEcoApiApplicationC, __gEcoApiApplicationC_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000b)]
@@ -54,11 +54,11 @@ namespace QUAVOLIO
         public virtual extern event __gEcoApiApplicationC_SelectItemEventHandler SelectItem;
         public virtual extern event __gEcoApiApplicationC_QUAVOLIOTerminatedEventHandler QUAVOLIOTerminated;
     }
-    [ComImport, Guid("3AAA76FB-E85D-4E78-B821-DEA7BCB9728D"), TypeLibType(4160)]
+    [ComImport, Guid("3AAA76FB-E85D-4E78-B821-DEA7BCB9728D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface gEcoApiBuildingC : _gEcoApiBuildingC
     {
     }
-    [TypeLibType(11), ClassInterface(ClassInterfaceType.None), ComImport, Guid("431747EF-15B5-4360-857D-9F030FAEA52E")]
+    [TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), ClassInterface(ClassInterfaceType.None), ComImport, Guid("431747EF-15B5-4360-857D-9F030FAEA52E")]
     public class gEcoApiBuildingCClass : _gEcoApiBuildingC, gEcoApiBuildingC
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030012)]
@@ -72,7 +72,7 @@ namespace QUAVOLIO
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030014)]
         public virtual extern void dbSave();
     }
-    [TypeLibType(4160), Guid("8BB8AA29-8F42-4323-B291-40A09C1F5E61")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("8BB8AA29-8F42-4323-B291-40A09C1F5E61")]
     public interface gEcoApiBuildingPartC : _gEcoApiBuildingPartC
     {
     }
@@ -81,7 +81,7 @@ namespace QUAVOLIO
     /// QueryInterface for that interface use the same identifier; keep both in step if either
     /// changes.
     /// </summary>
-    [ComImport, TypeLibType(11), Guid("8BB8AA29-8F42-4323-B291-40A09C1F5E61"), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), Guid("8BB8AA29-8F42-4323-B291-40A09C1F5E61"), ClassInterface(ClassInterfaceType.None)]
     public class gEcoApiBuildingPartCClass : _gEcoApiBuildingPartC, gEcoApiBuildingPartC
     {
         /// <summary>
@@ -106,11 +106,11 @@ namespace QUAVOLIO
         [DispId(0x60030010), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void dbSave();
     }
-    [Guid("EBA22D65-6A51-48F5-9351-41B7B03AE244"), TypeLibType(4160)]
+    [Guid("EBA22D65-6A51-48F5-9351-41B7B03AE244"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface gEcoApiBuildingPartsC : _gEcoApiBuildingPartsC
     {
     }
-    [TypeLibType(11), Guid("22A095CD-A39D-41FE-89A1-1F9DBE356835"), ClassInterface(ClassInterfaceType.None), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), Guid("22A095CD-A39D-41FE-89A1-1F9DBE356835"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class gEcoApiBuildingPartsCClass : _gEcoApiBuildingPartsC, gEcoApiBuildingPartsC
     {
         /// <summary>
@@ -120,11 +120,11 @@ namespace QUAVOLIO
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern gEcoApiBuildingPartC Add();
     }
-    [TypeLibType(4160), Guid("FC6B41AC-7DC2-4E7E-8821-13D235C74812")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("FC6B41AC-7DC2-4E7E-8821-13D235C74812")]
     public interface gEcoApiBuildingsC : _gEcoApiBuildingsC
     {
     }
-    [Guid("B38607F5-2408-4DBA-B22E-1F4C368966D1"), TypeLibType(11), ClassInterface(ClassInterfaceType.None), ComImport]
+    [Guid("B38607F5-2408-4DBA-B22E-1F4C368966D1"), TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId), ClassInterface(ClassInterfaceType.None), ComImport]
     public class gEcoApiBuildingsCClass : _gEcoApiBuildingsC, gEcoApiBuildingsC
     {
         /// <summary>
@@ -134,63 +134,59 @@ namespace QUAVOLIO
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern gEcoApiBuildingC Add();
     }
-    [Guid("128ED968-8BFA-4046-AD25-7C1C4AE45B97"), TypeLibType(4160)]
+    [Guid("128ED968-8BFA-4046-AD25-7C1C4AE45B97"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface gEcoAPIWindowDoorC : _gEcoAPIWindowDoorC
     {
     }
-    [Guid("CD06E435-2CFA-43B8-8C69-63860FEA261B"), TypeLibType(4160)]
+    [Guid("CD06E435-2CFA-43B8-8C69-63860FEA261B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface gEcoApiProjectC : _gEcoApiProjectC
     {
     }
-    /// <summary>
-    /// Same GUID as _gEcoApiBuildingPartC, so the runtime treats both as one COM interface
-    /// identity; casting between them succeeds or fails together.
-    /// </summary>
-    [ComImport, Guid("016A3879-4166-4EE3-8E37-F8B15FD9AE06"), TypeLibType(4160)]
+    [ComImport, Guid("016A3879-4166-4EE3-8E37-F8B15FD9AE06"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface _gEcoApiThermicalBuildingPartUsage
     {
     }
-    [ComImport, Guid("44B7FC5E-81B2-416A-AB7E-CF5DD283490C"), TypeLibType(4160)]
+    [ComImport, Guid("44B7FC5E-81B2-416A-AB7E-CF5DD283490C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface gEcoApiProjectsC : _gEcoApiProjectsC
     {
     }
-    [ComImport, Guid("10733722-9FEC-431F-94C4-02738BA7FA96"), TypeLibType(4160)]
+    [ComImport, Guid("10733722-9FEC-431F-94C4-02738BA7FA96"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface gEcoApiVolumesC : _gEcoApiVolumesC
     {
     }
-    [ComImport, Guid("F7A2E50F-B8AF-4F6C-BB23-A6E55A48E328"), TypeLibType(4160)]
+    [ComImport, Guid("F7A2E50F-B8AF-4F6C-BB23-A6E55A48E328"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface gGlobalAddonManagementC : _gGlobalAddonManagementC
     {
     }
-    [ComImport, Guid("423F3CC2-7D6E-4BDC-B3B8-7F6FEEDAEEA1"), TypeLibType(4160)]
+    [ComImport, Guid("423F3CC2-7D6E-4BDC-B3B8-7F6FEEDAEEA1"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface gGlobalKeyCodeManagementC : _gGlobalKeyCodeManagementC
     {
     }
-    [ComImport, Guid("BA6C3CEA-C1F4-4010-ABED-5E4C3FCF9315"), TypeLibType(4160)]
+    [ComImport, Guid("BA6C3CEA-C1F4-4010-ABED-5E4C3FCF9315"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface aEPBD2006WGWaermebedarfC : _aEPBD2006WGWaermebedarfC
     {
     }
-    [ComImport, Guid("8E11F7A0-68E0-492C-ACD5-1708B0D4DE7D"), TypeLibType(4160)]
+    [ComImport, Guid("8E11F7A0-68E0-492C-ACD5-1708B0D4DE7D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface bEPBDGlobalStrahlungC : _bEPBDGlobalStrahlungC
     {
     }
-    [ComImport, Guid("EBA8C443-26D1-414A-9DD4-E538A635F6D6"), TypeLibType(4160)]
+    [ComImport, Guid("EBA8C443-26D1-414A-9DD4-E538A635F6D6"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface gEcoAPIAreaC : _gEcoAPIAreaC
     {
     }
-    [ComImport, Guid("A972E51D-3E3E-4446-93C8-8699A69AFE9F"), TypeLibType(4160)]
+    [ComImport, Guid("A972E51D-3E3E-4446-93C8-8699A69AFE9F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface gEcoAPIAreasC : _gEcoAPIAreasC
     {
     }
-    [ComImport, Guid("E02D6CE4-8686-4D6E-8E71-44273276F811"), TypeLibType(4160)]
+    [ComImport, Guid("E02D6CE4-8686-4D6E-8E71-44273276F811"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface gEcoAPICorrectionAreaC : _gEcoAPICorrectionAreaC
     {
     }
-    [ComImport, Guid("1AC1BF98-C2DD-478B-BEA9-E7CAE0400D05"), TypeLibType(4160)]
+    [ComImport, Guid("1AC1BF98-C2DD-478B-BEA9-E7CAE0400D05"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface gEcoAPICorrectionAreasC : _gEcoAPICorrectionAreasC
     {
     }
-    [ComImport, Guid("18A25B10-11A6-4F64-912F-848E0A178A2A"), TypeLibType(4160)]
+    [ComImport, Guid("18A25B10-11A6-4F64-912F-848E0A178A2A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface gEcoAPIWindowDoorsC : _gEcoAPIWindowDoorsC
     {
     }
