@@ -1,6 +1,5 @@
 using Microsoft.Win32;
 using System;
-using System.Collections;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -67,7 +66,7 @@ namespace ChangeSerial
         /// </summary>
         public Form1()
         {
-            bool flag = false;
+            bool loaded = false;
             try
             {
                 InitializeComponent();
@@ -80,13 +79,13 @@ namespace ChangeSerial
                 // before them.
                 FillSerials();
                 LoadUserData();
-                flag = true;
+                loaded = true;
             }
             finally
             {
                 // If any loading step throws, the half-built form is disposed before the exception
                 // leaves the constructor.
-                if (!flag)
+                if (!loaded)
                 {
                     base.Dispose(true);
                 }
@@ -95,10 +94,9 @@ namespace ChangeSerial
 
         private void DisposeComponents()
         {
-            IContainer variable = this.components;
-            if (variable != null)
+            if (components != null)
             {
-                variable.Dispose();
+                components.Dispose();
             }
         }
 
@@ -245,32 +243,32 @@ namespace ChangeSerial
                 {
                     try
                     {
-                        string str = tbPath.Text;
-                        string directoryName = Path.GetDirectoryName(str);
-                        str = Path.GetFileName(str);
+                        string file = tbPath.Text;
+                        string directoryName = Path.GetDirectoryName(file);
+                        file = Path.GetFileName(file);
                         // GetTempFileName creates an empty file and returns its name; ".exe" is
                         // appended so the copy can be started as a program. Both are deleted below.
-                        string str3 = Path.GetTempFileName();
-                        string str2 = string.Concat(str3, ".exe");
+                        string tempFile = Path.GetTempFileName();
+                        string tempProgram = string.Concat(tempFile, ".exe");
                         // setup8.dat is taken from the folder of the selected executable. An empty
                         // path or a missing setup8.dat throws, and the catch below reports it.
-                        File.Copy(string.Concat(directoryName, "\\setup8.dat"), str2);
+                        File.Copy(string.Concat(directoryName, "\\setup8.dat"), tempProgram);
                         startInfo = new ProcessStartInfo();
-                        startInfo.FileName = str2;
+                        startInfo.FileName = tempProgram;
                         startInfo.WorkingDirectory = directoryName;
                         // Name, company and serial are passed unquoted, so a value that contains
                         // spaces is split into several arguments.
-                        startInfo.Arguments = string.Concat(new string[] { "#$file ", str, " #$company ", tbCompany.Text, " #$user ", tbName.Text, " #$password ", tbSerial.Text });
+                        startInfo.Arguments = string.Concat(new string[] { "#$file ", file, " #$company ", tbCompany.Text, " #$user ", tbName.Text, " #$password ", tbSerial.Text });
                         startInfo.UseShellExecute = false;
                         // Waits for the installer to finish so the temporary copy can be deleted and
                         // the registry step comes after it.
                         Process.Start(startInfo).WaitForExit();
-                        File.Delete(str2);
-                        File.Delete(str3);
+                        File.Delete(tempProgram);
+                        File.Delete(tempFile);
                     }
-                    catch (Exception exception2)
+                    catch (Exception ex)
                     {
-                        MessageBox.Show(exception2.Message, CaptionError.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show(ex.Message, CaptionError.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         // Without the installer step, the serial is not written.
                         return;
                     }
@@ -290,9 +288,9 @@ namespace ChangeSerial
                     // call throws; that exception is reported by the catch below.
                     rk.SetValue("Serial", tbSerial.Text);
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(string.Concat(MessageRegError.Text, exception1.Message), CaptionError.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(string.Concat(MessageRegError.Text, ex.Message), CaptionError.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     // On a failed write, the serial history and user details are not saved.
                     return;
                 }
@@ -311,10 +309,10 @@ namespace ChangeSerial
                         Process.Start(startInfo);
                         Application.Exit();
                     }
-                    catch (Exception exception3)
+                    catch (Exception ex)
                     {
                         // An empty or wrong path keeps the form open to correct it.
-                        MessageBox.Show(exception3.Message, CaptionError.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show(ex.Message, CaptionError.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                 }
             }
@@ -363,18 +361,8 @@ namespace ChangeSerial
 
         private bool ARCHlineRunning()
         {
-            bool flag;
             // Process names have no ".exe" suffix, so the name is built from the version alone.
-            Process[] processesByName = Process.GetProcessesByName(string.Concat("ARCHlineXP", version));
-            if (processesByName.GetLength(0) > 0)
-            {
-                flag = true;
-            }
-            else
-            {
-                flag = false;
-            }
-            return flag;
+            return Process.GetProcessesByName(string.Concat("ARCHlineXP", version)).Length > 0;
         }
 
         protected override void Dispose(bool disposing)
@@ -418,14 +406,11 @@ namespace ChangeSerial
             tbSerial.Text = "";
             if (serials != "")
             {
-                char[] chrArray = new char[] { ' ', ',', ';' };
-                IEnumerator enumerator = serials.Split(chrArray).GetEnumerator();
-                while (enumerator.MoveNext())
+                foreach (string serial in serials.Split(new char[] { ' ', ',', ';' }))
                 {
-                    string current = (string)enumerator.Current;
-                    if (!current.Trim().Equals(""))
+                    if (!serial.Trim().Equals(""))
                     {
-                        tbSerial.Items.Add(current.Trim());
+                        tbSerial.Items.Add(serial.Trim());
                     }
                 }
                 tbSerial.Text = tbSerial.Items[0].ToString();
@@ -439,7 +424,7 @@ namespace ChangeSerial
         /// </summary>
         private string GetALPath()
         {
-            string str;
+            string programPath;
             try
             {
                 RegistryKey registryKey = Registry.LocalMachine.OpenSubKey("SOFTWARE");
@@ -451,18 +436,18 @@ namespace ChangeSerial
                 string path = registryKey.GetValue("Path", "").ToString();
                 if (path.EndsWith("\\"))
                 {
-                    str = string.Concat(path, "exe\\ARCHlineXP", version, ".exe");
+                    programPath = string.Concat(path, "exe\\ARCHlineXP", version, ".exe");
                 }
                 else
                 {
-                    str = string.Concat(path, "\\exe\\ARCHlineXP", version, ".exe");
+                    programPath = string.Concat(path, "\\exe\\ARCHlineXP", version, ".exe");
                 }
             }
             catch (Exception)
             {
-                str = "";
+                programPath = "";
             }
-            return str;
+            return programPath;
         }
 
         private void LoadUserData()
@@ -486,32 +471,30 @@ namespace ChangeSerial
         /// </summary>
         private void SaveSerials()
         {
-            int num;
-            bool flag = true;
-            string str = "";
-            int num2 = tbSerial.Items.Count - 1;
-            for (num = 0; num <= num2; num++)
+            bool isNew = true;
+            string serialList = "";
+            for (int i = 0; i < tbSerial.Items.Count; i++)
             {
-                str = string.Concat(str, tbSerial.Items[num].ToString(), ",");
-                if (tbSerial.Items[num].ToString() == tbSerial.Text)
+                serialList = string.Concat(serialList, tbSerial.Items[i].ToString(), ",");
+                if (tbSerial.Items[i].ToString() == tbSerial.Text)
                 {
-                    flag = false;
+                    isNew = false;
                 }
             }
-            if (flag)
+            if (isNew)
             {
-                str = string.Concat(str, tbSerial.Text);
+                serialList = string.Concat(serialList, tbSerial.Text);
             }
             try
             {
                 // Requires HKCU\Software\GalvaRix to exist already; it is opened, not created.
                 RegistryKey registryKey = Registry.CurrentUser.OpenSubKey("Software", true);
                 registryKey = registryKey.OpenSubKey("GalvaRix", true);
-                registryKey.SetValue(string.Concat("Serials", version), str, RegistryValueKind.String);
+                registryKey.SetValue(string.Concat("Serials", version), serialList, RegistryValueKind.String);
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                MessageBox.Show(exception1.Message, "none");
+                MessageBox.Show(ex.Message, "none");
             }
         }
 

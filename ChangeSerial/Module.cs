@@ -12,12 +12,10 @@ namespace ChangeSerial
         [STAThread]
         internal static int Main(string[] args)
         {
-            int num;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new Form1());
-            num = 0;
-            return num;
+            return 0;
         }
     }
 }
